@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class CameraMovement : MonoBehaviour 
 {
+	GameObject player;
+	Rigidbody2D rigid;
 
 	void Start () 
 	{

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class PlayerMovement : MonoBehaviour 
 {
+	Rigidbody2D rigid;
 
 	public float rocketForce = 10.0f;
 	public float rotForce = 1.0f;

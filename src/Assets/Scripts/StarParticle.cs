@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class StarParticle : MonoBehaviour 
 {
+	Camera mainCam;
 
 	public float starRange = 200;
 	public float zRange = 100;
