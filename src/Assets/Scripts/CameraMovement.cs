@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CameraMovement : MonoBehaviour 
+public class CameraMovement : MonoBehaviour 
 {
 	GameObject player;
 	Rigidbody2D rigid;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerMovement : MonoBehaviour 
+public class PlayerMovement : MonoBehaviour 
 {
 	Rigidbody2D rigid;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class StarSpawner : MonoBehaviour 
+public class StarSpawner : MonoBehaviour 
 {
 	Camera mainCam;
 	public float starRange = 200;
