@@ -18,7 +18,7 @@ public class CameraMovement : MonoBehaviour
 	
 		transform.position = new Vector2(player.transform.position.x, player.transform.position.y)+rigid.velocity.normalized;
 
-		Debug.Log(rigid.velocity/(rigid.velocity.magnitude*(0.5f)));
+		Debug.Log(rigid.velocity/(rigid.velocity.magnitude*0.5f));
 
 		transform.position = new Vector3(transform.position.x,transform.position.y,-150f);
 	}
