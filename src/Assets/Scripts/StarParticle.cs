@@ -19,7 +19,7 @@ public class StarParticle : MonoBehaviour
 	void Update () 
 	{
 
-		if((new Vector2(transform.position.x, transform.position.y)-new Vector2(mainCam.transform.position.x, mainCam.transform.position.y)).magnitude>200)
+		if((new Vector2(transform.position.x, transform.position.y)-new Vector2(mainCam.transform.position.x, mainCam.transform.position.y)).magnitude>starRange)
 		{
 			transform.localScale = new Vector3(0.0f, 0.0f, 0.0f);
 			transform.position = new Vector3(mainCam.transform.position.x+Random.Range(-starRange,starRange), mainCam.transform.position.y+Random.Range(-starRange,starRange), Random.Range(zRange, 0));
